@@ -1,3 +1,4 @@
+using System.IO;
 using Microsoft.Win32;
 using NReco.PdfGenerator;
 using System.Windows.Forms;
@@ -10,6 +11,19 @@ namespace ObmeRio
 {
     public partial class MainWindow : Form
     {
+        private delegate void DelegateAsync(int step);
+
+        /// <summary>The export format code (0 to 24) chosen in step 1.</summary>
+        private int cebcb44cb9f73271a89faa6a9615858a7;
+
+        /// <summary>The sample preset (0 to 6) that FillSampleFields reads.</summary>
+        private int c3ca4040073a86de342fd3a70731b2589;
+
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Switches the window to wizard step 3 (folder tree) or step 4 (export panel); any other
         /// step value changes nothing.
@@ -71,6 +85,47 @@ namespace ObmeRio
             catch
             {
             }
+        }
+
+        /// <summary>
+        /// Fills the folder tree with the folder in the path box as its root: under each folder its
+        /// subfolders, then its files, all levels, expanded.
+        /// </summary>
+        private void PopulateFolderTree()
+        {
+            c42e510f3701190e4b6c37531dec6415a.Nodes.Clear();
+            c42e510f3701190e4b6c37531dec6415a.Nodes.Add(FolderNode(new DirectoryInfo(cd20b34af84fa221671e8177b1a273e58.Text)));
+            c42e510f3701190e4b6c37531dec6415a.ExpandAll();
+        }
+
+        private static TreeNode FolderNode(DirectoryInfo folder)
+        {
+            TreeNode node = new TreeNode(folder.Name);
+            foreach (DirectoryInfo subfolder in folder.GetDirectories())
+                node.Nodes.Add(FolderNode(subfolder));
+            foreach (FileInfo file in folder.GetFiles())
+                node.Nodes.Add(file.Name);
+            return node;
+        }
+
+        private void BrowseForFolder()
+        {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    cd20b34af84fa221671e8177b1a273e58.Text = dialog.SelectedPath;
+            }
+        }
+
+        /// <summary>
+        /// Selects sample preset and returns the seven values FillSampleFields gives for it, one a line.
+        /// </summary>
+        private string SampleFieldsText(int preset)
+        {
+            c3ca4040073a86de342fd3a70731b2589 = preset;
+            string owner = "", organization = "", dateRange = "", subject = "", dateRangeLabel = "", contact = "", subjectLabel = "";
+            FillSampleFields(ref owner, ref organization, ref dateRange, ref subject, ref dateRangeLabel, ref contact, ref subjectLabel);
+            return string.Join("\n", owner, organization, dateRange, subject, dateRangeLabel, contact, subjectLabel);
         }
     }
 }
