@@ -82,8 +82,9 @@ namespace ObmeRio
                     }
                 }
             }
-            catch
+            catch (System.Exception error)
             {
+                MessageBox.Show(this, error.Message);
             }
         }
 

@@ -59,10 +59,15 @@ namespace ObmeRio.Tests
         }
 
         [Fact]
-        public void AnUnreadablePathLeavesAnEmptyTree()
+        public void AnUnreadablePathIsReported()
         {
+            Form dialog = null;
+            Timer closer = new Timer { Interval = 100, Enabled = true };
+            closer.Tick += (sender, e) => { closer.Stop(); dialog = Application.OpenForms.Cast<Form>().Last(); dialog.Close(); };
             GoToStep3(Path.Combine(folder, "missing"));
 
+            Assert.NotNull(dialog);
+            Assert.NotSame(window, dialog);
             Assert.Empty(Tree.Nodes);
             Assert.True(Tree.Visible);
         }
