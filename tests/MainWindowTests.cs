@@ -31,14 +31,14 @@ namespace ObmeRio.Tests
             return (T)typeof(MainWindow).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window);
         }
 
-        private TreeView Tree => Field<TreeView>("c42e510f3701190e4b6c37531dec6415a");
-        private TabControl Tabs => Field<TabControl>("c6fc3044dc02fd691389c3e4e1fccc7da");
-        private Label Caption => Field<Label>("c19bc7ff7176261160300d50f3271cbf9");
+        private TreeView Tree => Field<TreeView>("folderTree");
+        private TabControl Tabs => Field<TabControl>("wizardTabs");
+        private Label Caption => Field<Label>("exportCaptionLabel");
 
         private void GoToStep3(string path)
         {
-            Field<TextBox>("cd20b34af84fa221671e8177b1a273e58").Text = path;
-            Field<Button>("cc84d4095efdf5222d8c213d503699f28").PerformClick();
+            Field<TextBox>("folderTextBox").Text = path;
+            Field<Button>("folderNextButton").PerformClick();
         }
 
         [Fact]
@@ -54,8 +54,8 @@ namespace ObmeRio.Tests
             Assert.True(Tree.Visible);
             Assert.Equal("CleverMonkeys364", Tabs.TabPages[0].Text);
             Assert.Single(Tabs.TabPages);
-            Assert.False(Field<TextBox>("cd20b34af84fa221671e8177b1a273e58").Visible);
-            Assert.False(Field<Button>("cc84d4095efdf5222d8c213d503699f28").Visible);
+            Assert.False(Field<TextBox>("folderTextBox").Visible);
+            Assert.False(Field<Button>("folderNextButton").Visible);
         }
 
         [Fact]
@@ -76,15 +76,15 @@ namespace ObmeRio.Tests
         public void Step3NextShowsTheExportPanelWhoseCaptionFollowsFormatAndOption()
         {
             GoToStep3(folder);
-            Field<Button>("cf8a58b33e529092cd5add70ae35a35bb").PerformClick();
+            Field<Button>("treeNextButton").PerformClick();
 
-            Assert.True(Field<Panel>("ce3159448884c38e9acf547475f1ccf02").Visible);
+            Assert.True(Field<Panel>("exportPanel").Visible);
             Assert.True(Caption.Visible);
             Assert.False(Tree.Visible);
             Assert.Equal("CleverMonkeys422", Caption.Text);
 
-            NumericUpDown format = Field<NumericUpDown>("cc0dd3ebcaef03a321ebc251a2ec02785");
-            CheckBox option = Field<CheckBox>("c6f9f9cab250c9bc1bae766aea5222e0d");
+            NumericUpDown format = Field<NumericUpDown>("formatUpDown");
+            CheckBox option = Field<CheckBox>("exportOptionCheckBox");
             format.Value = 21;
             option.Checked = true;
             Assert.Equal("CleverMonkeys422", Caption.Text);
@@ -98,7 +98,7 @@ namespace ObmeRio.Tests
         [Fact]
         public void ChoosingASamplePresetListsItsValues()
         {
-            TabPage samplesPage = Field<TabPage>("cf467c3fcae4e4b1ffedd28c72d7f7939");
+            TabPage samplesPage = Field<TabPage>("samplesPage");
             ComboBox presets = samplesPage.Controls.OfType<ComboBox>().Single();
             Label values = samplesPage.Controls.OfType<Label>().Single();
 
