@@ -11,7 +11,7 @@ namespace ObmeRio
 {
     public partial class MainWindow : Form
     {
-        private delegate void DelegateAsync(int step);
+        private delegate void UpdateStepViewCallback(int step);
 
         /// <summary>The export format code (0 to 24) chosen in step 1.</summary>
         private int exportFormat;
@@ -37,9 +37,9 @@ namespace ObmeRio
                 // there.
                 if (wizardTabs.InvokeRequired)
                 {
-                    DelegateAsync a = UpdateStepView;
+                    UpdateStepViewCallback callback = UpdateStepView;
                     // Invoke blocks until the UI thread has run the re-entered call.
-                    this.Invoke(a, new object[] { step });
+                    this.Invoke(callback, new object[] { step });
                 }
                 else
                 {
